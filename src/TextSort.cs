@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class TextSort : MonoBehaviour {
+	[SerializeField]TextMesh[] textMeshes;
+
+	/// <summary>
+	/// Runs once at start, so text meshes added later keep their layer.
+	/// </summary>
+	void Start () {
+	    foreach(TextMesh go in textMeshes) {
+	        go.renderer.sortingLayerName = Layer.highest;
+	    }
+	}
+}
