@@ -7,8 +7,8 @@ public class TextSort : MonoBehaviour {
 	/// Runs once at start, so text meshes added later keep their layer.
 	/// </summary>
 	void Start () {
-	    foreach(TextMesh go in textMeshes) {
-	        go.renderer.sortingLayerName = Layer.highest;
+	    foreach(TextMesh textMesh in textMeshes) {
+	        textMesh.renderer.sortingLayerName = Layer.highest;
 	    }
 	}
 }
